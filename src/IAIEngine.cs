@@ -27,7 +27,7 @@ namespace Brimerel.MIP.AI.AIEngine
         Task ReconnectInstrument(string serial, bool simulator);
 
         /// <summary>
-        /// An empty deviceId is the default; the shown code does not say what it selects.
+        /// An empty deviceId is the default.
         /// </summary>
         Task<IEnumerable<AIInstrumentInfo>> GetConnectedInstrumentsAsync(string deviceId = "");
 
